@@ -322,6 +322,7 @@ namespace WeltaTo.Biometrico.Identica
         {
             await _connection.Close();
             IsBussy = false;
+            IsOnline = false;
         }
 
         private async Task<byte[]> SendDataToDevice(byte[] data)

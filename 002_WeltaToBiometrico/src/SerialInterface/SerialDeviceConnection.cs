@@ -78,8 +78,19 @@ namespace WeltaTo.Biometrico.SerialInterface
         }
 
         /// <summary>
-        /// The tcs is completed only when no device is found; on success it stays pending while the
-        /// read loop runs.
+        /// Fails when no device is found.
+        /// </summary>
+        public async Task Connect()
+        {
+            var tcs = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Listen(tcs);
+            if (!await tcs.Task)
+                throw new InvalidOperationException("Serial device not found.");
+        }
+
+        /// <summary>
+        /// The tcs is completed with false when no device is found, and with true once the device is
+        /// open, before the read loop runs.
         /// </summary>
         private async void Listen(TaskCompletionSource<bool> tcs)
         {
@@ -87,6 +98,7 @@ namespace WeltaTo.Biometrico.SerialInterface
             // reads.
             _deviceWatcher = new SerialDeviceWatcher(_vendorId, _productId);
             _deviceWatcher.DeviceDisconnected += deviceWatcher_DeviceDisconnected;
+            _deviceWatcher.Start();
 
             // Only the first match is used when several readers share the same ids.
             DeviceInformation firstDevice = await SerialDeviceWatcher.FindDevice(_vendorId, _productId);
@@ -97,6 +109,8 @@ namespace WeltaTo.Biometrico.SerialInterface
                 return;
             }
 
+            DeviceID = firstDevice.Id;
+            DeviceName = firstDevice.Name;
             _device = await SerialDevice.FromIdAsync(firstDevice.Id);
             _device.BaudRate = Settings.BaudRate;
             _device.DataBits = Settings.DataBits;
@@ -112,8 +126,15 @@ namespace WeltaTo.Biometrico.SerialInterface
             // A new source cannot already be cancelled, so this check never throws here.
             _readCancellationTokenSource.Token.ThrowIfCancellationRequested();
             _dataReader = new DataReader(_device.InputStream);
+            tcs.SetResult(true);
 
-            await ReadAsync(_readCancellationTokenSource.Token);
+            try
+            {
+                await ReadAsync(_readCancellationTokenSource.Token);
+            }
+            catch (OperationCanceledException)
+            {
+            }
         }
 
         private void _device_ErrorReceived(SerialDevice sender, ErrorReceivedEventArgs args) =>
@@ -180,8 +201,12 @@ namespace WeltaTo.Biometrico.SerialInterface
 
         public async Task Close()
         {
-            // Assumes Listen opened the device; calling Close without a device throws
-            // NullReferenceException.
+            // Nothing to close when Listen opened no device, or Close already ran.
+            if (_device == null)
+                return;
+            // Close may run inside the read loop's DataReceived; cancelling first ends the loop
+            // instead of letting it read through the released reader.
+            Cancel();
             _dataReader.DetachStream();
             _dataReader.Dispose();
             _dataReader = null;

@@ -5,13 +5,6 @@ namespace WeltaTo.Biometrico.SerialInterface
     using Windows.Devices.Enumeration;
     using Windows.Devices.SerialCommunication;
 
-    public interface ISerialDeviceWatcher
-    {
-        event DeviceConnectedEventHandler DeviceConnected;
-
-        event DeviceDisconnectedEventHandler DeviceDisconnected;
-    }
-
     public delegate void DeviceConnectedEventHandler(DeviceInformation e);
 
     public delegate void DeviceDisconnectedEventHandler();

@@ -1,0 +1,6 @@
+namespace DemoBiometrico.Controls
+{
+    public sealed partial class EnrolarUserControl : Windows.UI.Xaml.Controls.UserControl
+    {
+    }
+}

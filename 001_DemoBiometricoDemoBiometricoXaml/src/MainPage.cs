@@ -1,0 +1,6 @@
+namespace DemoBiometrico
+{
+    public sealed partial class MainPage : Windows.UI.Xaml.Controls.Page
+    {
+    }
+}

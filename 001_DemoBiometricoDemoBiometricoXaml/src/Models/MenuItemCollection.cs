@@ -1,0 +1,8 @@
+namespace DemoBiometrico.Models
+{
+    using System.Collections.ObjectModel;
+
+    public sealed class MenuItemCollection : ObservableCollection<MenuItem>
+    {
+    }
+}

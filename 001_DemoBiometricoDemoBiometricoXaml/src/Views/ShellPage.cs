@@ -1,0 +1,6 @@
+namespace DemoBiometrico.Views
+{
+    public sealed partial class ShellPage : Prism.Windows.Mvvm.SessionStateAwarePage
+    {
+    }
+}

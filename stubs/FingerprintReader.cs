@@ -1,5 +1,5 @@
 // Stand-in for the USB fingerprint reader (a device): it answers the framed AES-128-ECB commands of its
-// driver from its template store and its sensor, on which the caller places a finger (a template) or none.
+// driver from its template store and its sensor, which is empty until the caller places a finger (a template).
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
@@ -20,7 +20,7 @@ namespace Stubs
         private readonly Aes _aes = Aes.Create();
         private readonly List<byte[]> _store = new List<byte[]>();
         private byte[] _finger;
-        private TaskCompletionSource<bool> _fingerPlaced = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+        private readonly TaskCompletionSource<bool> _fingerPlaced = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 
         public FingerprintReader(string name, string id, ushort vendorId, ushort productId)
             : base(name, id, vendorId, productId)
@@ -42,15 +42,6 @@ namespace Stubs
             {
                 _finger = template;
                 _fingerPlaced.TrySetResult(true);
-            }
-        }
-
-        public void LiftFinger()
-        {
-            lock (_store)
-            {
-                _finger = null;
-                _fingerPlaced = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             }
         }
 
@@ -123,9 +114,7 @@ namespace Stubs
         /// <summary>The finger on the sensor, waiting for one up to the capture timeout; null when none came.</summary>
         private async Task<byte[]> Capture()
         {
-            Task placed;
-            lock (_store) placed = _fingerPlaced.Task;
-            await Task.WhenAny(placed, Task.Delay(CaptureTimeout));
+            await Task.WhenAny(_fingerPlaced.Task, Task.Delay(CaptureTimeout));
             lock (_store) return _finger;
         }
 

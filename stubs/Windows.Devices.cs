@@ -98,7 +98,7 @@ namespace Windows.Devices.SerialCommunication
 
     public enum SerialHandshake { None }
 
-    public enum SerialError { Frame, BufferOverrun }
+    public enum SerialError { Frame }
 
     public sealed class ErrorReceivedEventArgs
     {
@@ -181,7 +181,7 @@ namespace Windows.Storage.Streams
 
     public interface IOutputStream { }
 
-    public enum InputStreamOptions { None, Partial }
+    public enum InputStreamOptions { Partial }
 
     public sealed class DataReaderLoadOperation
     {

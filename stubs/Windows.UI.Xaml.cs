@@ -7,10 +7,7 @@ using System.Collections.Generic;
 
 namespace Windows.UI
 {
-    public struct Color
-    {
-        public byte A, R, G, B;
-    }
+    public struct Color { }
 }
 
 namespace Windows.UI.Composition

@@ -135,11 +135,11 @@ namespace Windows.Devices.SerialCommunication
         public static string GetDeviceSelectorFromUsbVidPid(ushort vendorId, ushort productId) =>
             $"System.DeviceInterface.Serial.UsbVendorId:={vendorId} AND System.DeviceInterface.Serial.UsbProductId:={productId}";
 
-        /// <summary>Opens the plugged device with that id, or gives null when none is plugged, as WinRT does.</summary>
+        /// <summary>Opens the plugged device with that id, or gives null when none is plugged or another holds it open, as WinRT does.</summary>
         public static Task<SerialDevice> FromIdAsync(string deviceId)
         {
             var peer = UsbBus.Find(deviceId);
-            return Task.FromResult(peer == null ? null : new SerialDevice(peer));
+            return Task.FromResult(peer == null || peer.Host != null ? null : new SerialDevice(peer));
         }
 
         internal void Deliver(byte[] reply) => _replies.Writer.TryWrite(reply);

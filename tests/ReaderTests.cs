@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Stubs;
 using WeltaTo.Biometrico;
@@ -31,8 +32,11 @@ public sealed class ReaderTests : IDisposable
     private static byte[] Finger(string name) =>
         Enumerable.Range(0, FingerprintReader.TemplateSize).Select(i => (byte)(name[i % name.Length] + i)).ToArray();
 
+    // Without xunit's context, an exception escaping the driver's async void methods ends the test run, as it
+    // would end the app.
     private async Task<IDMatch9> Online()
     {
+        SynchronizationContext.SetSynchronizationContext(null);
         await _device.Connect();
         return _device;
     }
@@ -68,6 +72,7 @@ public sealed class ReaderTests : IDisposable
     [Fact]
     public async Task RemovalReachesTheOpenConnection()
     {
+        SynchronizationContext.SetSynchronizationContext(null);
         using var connection = new SerialDeviceConnection(0, 0);
         await connection.Connect();
         bool gone = false;
@@ -79,23 +84,32 @@ public sealed class ReaderTests : IDisposable
     [Fact]
     public async Task ConnectsThenClosesAndDisposes()
     {
+        SynchronizationContext.SetSynchronizationContext(null);
         var changed = new List<string>();
         _device.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
-        await _device.Connect();
+        await Online();
         Assert.True(_device.IsOnline);
+        await _device.Init();
         Assert.Equal((_reader.Id, "Reader"), (_device.DeviceID, _device.DeviceName));
 
+        // Close runs inside the read loop's reply; yielding lets the loop go on, which must end it quietly.
         await _device.Close();
+        await Task.Yield();
         Assert.False(_device.IsOnline);
         await Fails("Serial device is not connected.", () => _device.Init());
         _device.Dispose();
         Assert.True(_device.IsDisposed);
-        Assert.Equal(new[] { "IsOnline", "DeviceID", "DeviceName", "IsOnline", "IsDisposed" }, changed);
+        Assert.Equal(new[] { "IsOnline", "DeviceID", "DeviceName", "IsBussy", "IsBussy", "IsOnline", "IsDisposed" }, changed);
     }
 
     [Fact]
-    public async Task ConnectFailsWithNoReaderAndWorkIsRefusedOffline()
+    public async Task ConnectFailsWithNoFreeReaderAndWorkIsRefusedOffline()
     {
+        using (var holder = new IDMatch9())
+        {
+            await holder.Connect();
+            await Fails("Serial device not found.", () => _device.Connect().WaitAsync(TimeSpan.FromSeconds(5)));
+        }
         UsbBus.Unplug(_reader);
         await Fails("Serial device not found.", () => _device.Connect());
         Assert.False(_device.IsOnline);
@@ -180,6 +194,15 @@ public sealed class ReaderTests : IDisposable
         var waiting = device.Authenticate();
         _reader.RaiseLineError(SerialError.Frame);
         await Fails("Frame", () => waiting);
+        Assert.False(device.IsBussy);
+    }
+
+    [Fact]
+    public async Task WorkOnAnUnpluggedReaderFails()
+    {
+        var device = await Online();
+        UsbBus.Unplug(_reader);
+        await Assert.ThrowsAsync<BiometricDeviceException>(() => device.Init().WaitAsync(TimeSpan.FromSeconds(5)));
         Assert.False(device.IsBussy);
     }
 

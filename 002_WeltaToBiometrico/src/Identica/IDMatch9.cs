@@ -366,7 +366,7 @@ namespace WeltaTo.Biometrico.Identica
                 int cm = (byte)cmd;
                 byte[] @out = new byte[size + 3];
                 @out[0] = (byte)cm;
-                @out[1] = (byte)(((byte)size >> 8) & 0xFF);
+                @out[1] = (byte)((size >> 8) & 0xFF);
                 @out[2] = (byte)(size & 0xFF);
                 Array.Copy(data, 0, @out, 3, size);
                 byte[] data_ing = EncryptMessage(@out, _key);
@@ -508,6 +508,7 @@ namespace WeltaTo.Biometrico.Identica
                     length <<= 8;
                     length |= rxBytes[index + 2];
                     length &= 0xFFFF;
+                    rxBytes = rxBytes.Skip(index).ToArray();
                 }
 
                 if (rxBytes[length - 1] == 3 && rxBytes[length - 2] == GetCHK(rxBytes, length - 2))
@@ -534,7 +535,7 @@ namespace WeltaTo.Biometrico.Identica
                             string a = Encoding.UTF8.GetString(data);
 
                             responseData.OperationType = OperationRequestType.Connect;
-                            responseData.Message = a.Trim().Substring(0, a.IndexOf('\0'));
+                            responseData.Message = a.Trim().Split('\0')[0];
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.EnrollFingerIndex = -1;
                             responseData.OperationResult = res;

@@ -78,7 +78,7 @@ namespace WeltaTo.Biometrico.SerialInterface
         }
 
         /// <summary>
-        /// Fails when no device is found.
+        /// Fails when no device is found or it cannot be opened.
         /// </summary>
         public async Task Connect()
         {
@@ -89,8 +89,8 @@ namespace WeltaTo.Biometrico.SerialInterface
         }
 
         /// <summary>
-        /// The tcs is completed with false when no device is found, and with true once the device is
-        /// open, before the read loop runs.
+        /// The tcs is completed with false when no device is found or opened, and with true once the
+        /// device is open, before the read loop runs.
         /// </summary>
         private async void Listen(TaskCompletionSource<bool> tcs)
         {
@@ -112,6 +112,11 @@ namespace WeltaTo.Biometrico.SerialInterface
             DeviceID = firstDevice.Id;
             DeviceName = firstDevice.Name;
             _device = await SerialDevice.FromIdAsync(firstDevice.Id);
+            if (_device == null)
+            {
+                tcs.SetResult(false);
+                return;
+            }
             _device.BaudRate = Settings.BaudRate;
             _device.DataBits = Settings.DataBits;
             _device.Parity = Settings.Parity;
@@ -166,10 +171,9 @@ namespace WeltaTo.Biometrico.SerialInterface
         }
 
         /// <summary>
-        /// Being async void, the caller cannot await completion and exceptions surface on the
-        /// synchronization context.
+        /// The caller awaits the write, so a failed write reaches it.
         /// </summary>
-        public async void WriteAsync(byte[] dataToSend)
+        public async Task WriteAsync(byte[] dataToSend)
         {
             try
             {
@@ -184,8 +188,8 @@ namespace WeltaTo.Biometrico.SerialInterface
             finally
             {
                 // Detaching before disposal keeps the device output stream open for later writes.
-                _dataWriter.DetachStream();
-                _dataWriter.Dispose();
+                _dataWriter?.DetachStream();
+                _dataWriter?.Dispose();
                 _dataWriter = null;
             }
         }

@@ -35,8 +35,8 @@ namespace WeltaTo.Biometrico.SerialInterface
 
             connection.DataReceived += dataReceived;
             connection.ErrorReceived += errorReceived;
-            // A failed write is not observed here, so the returned task may never complete.
-            connection.WriteAsync(data);
+            // A failed write ends the send with its exception.
+            await connection.WriteAsync(data);
 
             return await tcs.Task;
         }

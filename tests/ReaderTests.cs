@@ -87,7 +87,7 @@ public sealed class ReaderTests : IDisposable
         SynchronizationContext.SetSynchronizationContext(null);
         var changed = new List<string>();
         _device.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
-        await Online();
+        await _device.Connect();
         Assert.True(_device.IsOnline);
         await _device.Init();
         Assert.Equal((_reader.Id, "Reader"), (_device.DeviceID, _device.DeviceName));

@@ -129,8 +129,8 @@ namespace WeltaTo.Biometrico.Identica
             {
                 await _connection.Connect();
                 IsOnline = true;
-                DeviceID = this._connection.DeviceID;
-                DeviceName = this._connection.DeviceName;
+                DeviceID = _connection.DeviceID;
+                DeviceName = _connection.DeviceName;
             }
             catch (Exception ex)
             {
@@ -155,9 +155,9 @@ namespace WeltaTo.Biometrico.Identica
                 ResponseData response = readPackage(data, _key);
                 return new AuthenticationResult() { Result = response.AuthenticationResult, State = response.OperationResult };
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -181,9 +181,9 @@ namespace WeltaTo.Biometrico.Identica
                     throw new BiometricDeviceException("Invalid template");
                 }
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -200,9 +200,9 @@ namespace WeltaTo.Biometrico.Identica
                 var response = await SendDataToDevice(package);
                 return readPackage(response, _key).OperationResult;
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace WeltaTo.Biometrico.Identica
             try
             {
                 var op = new byte[] { 0x01, 0x00 };
-                op[0] = (byte)(templateIndex);
+                op[0] = (byte)templateIndex;
                 var package = GetEncryptedPackage(op, 1, OperationRequestType.GetTemplate);
                 var data = await SendDataToDevice(package);
                 ResponseData response = readPackage(data, _key);
@@ -225,9 +225,9 @@ namespace WeltaTo.Biometrico.Identica
                 }
                 return new GetTemplateResult() { State = response.OperationResult, Template = response.Template };
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -245,9 +245,9 @@ namespace WeltaTo.Biometrico.Identica
                 ResponseData response = readPackage(data, _key);
                 return new GetTemplateCountResult() { State = response.OperationResult, TemplateCount = response.CountTemplates };
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -264,9 +264,9 @@ namespace WeltaTo.Biometrico.Identica
                 var response = await SendDataToDevice(package);
                 return readPackage(response, _key).OperationResult;
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -283,9 +283,9 @@ namespace WeltaTo.Biometrico.Identica
                 var response = await SendDataToDevice(package);
                 return readPackage(response, _key).OperationResult;
             }
-            catch (BiometricDeviceException bde)
+            catch (BiometricDeviceException)
             {
-                throw bde;
+                throw;
             }
             catch (Exception ex)
             {
@@ -363,9 +363,8 @@ namespace WeltaTo.Biometrico.Identica
         {
             try
             {
-                int cm = (byte)cmd;
                 byte[] @out = new byte[size + 3];
-                @out[0] = (byte)cm;
+                @out[0] = (byte)cmd;
                 @out[1] = (byte)((size >> 8) & 0xFF);
                 @out[2] = (byte)(size & 0xFF);
                 Array.Copy(data, 0, @out, 3, size);
@@ -516,8 +515,7 @@ namespace WeltaTo.Biometrico.Identica
                     byte[] decryData = new byte[length - 5];
                     Array.Copy(rxBytes, 3, decryData, 0, length - 5);
 
-                    byte[] result = null;
-                    result = Decrypt(decryData, key);
+                    byte[] result = Decrypt(decryData, key);
 
                     var res = (OperationResultState)result[0];
                     ResponseData responseData = new ResponseData();
@@ -525,8 +523,7 @@ namespace WeltaTo.Biometrico.Identica
                     switch (res)
                     {
                         case OperationResultState.Connect:
-                            ushort dataLength = 0;
-                            dataLength = (ushort)(result[1] & 0xFF);
+                            ushort dataLength = (ushort)(result[1] & 0xFF);
                             dataLength = (ushort)(dataLength << 8);
                             dataLength = (ushort)(dataLength | result[2]);
                             dataLength = (ushort)(dataLength & 0xFFFF);
@@ -552,14 +549,14 @@ namespace WeltaTo.Biometrico.Identica
                             responseData.OperationResult = res;
                             responseData.Message = "OK";
                             responseData.AuthenticationResult = (AuthenticationResultType)result[13];
-                            responseData.EnrollFingerIndex = (int)result[9];
+                            responseData.EnrollFingerIndex = result[9];
                             return responseData;
                         case OperationResultState.Erase:
                             responseData.OperationType = OperationRequestType.Erase;
                             responseData.OperationResult = res;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
-                            responseData.EnrollFingerIndex = (int)result[9];
-                            if (result[13] != 0x61)
+                            responseData.EnrollFingerIndex = result[9];
+                            if (result[13] != (byte)AuthenticationResultType.Authenticated)
                             {
                                 responseData.Message = "ERROR";
                             }
@@ -572,8 +569,8 @@ namespace WeltaTo.Biometrico.Identica
                             responseData.OperationType = OperationRequestType.LoadTemplate;
                             responseData.OperationResult = res;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
-                            responseData.EnrollFingerIndex = (int)result[9];
-                            if (result[13] == 0x61)
+                            responseData.EnrollFingerIndex = result[9];
+                            if (result[13] == (byte)AuthenticationResultType.Authenticated)
                             {
                                 responseData.Message = "OK";
                             }
@@ -590,8 +587,8 @@ namespace WeltaTo.Biometrico.Identica
                             responseData.OperationType = OperationRequestType.GetTemplateCount;
                             responseData.OperationResult = res;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
-                            responseData.Message = string.Format("COUNT: {0}", (int)result[3]);
-                            responseData.CountTemplates = (int)result[3];
+                            responseData.Message = string.Format("COUNT: {0}", result[3]);
+                            responseData.CountTemplates = result[3];
                             return responseData;
                         case OperationResultState.Error:
                             responseData.OperationType = OperationRequestType.Unknown;
@@ -612,8 +609,8 @@ namespace WeltaTo.Biometrico.Identica
                             responseData.OperationType = OperationRequestType.EnrollDB;
                             responseData.OperationResult = res;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
-                            responseData.EnrollFingerIndex = (int)result[9];
-                            if (result[13] == 0x61)
+                            responseData.EnrollFingerIndex = result[9];
+                            if (result[13] == (byte)AuthenticationResultType.Authenticated)
                             {
                                 responseData.Message = "OK";
                             }

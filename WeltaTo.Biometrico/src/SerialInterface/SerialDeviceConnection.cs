@@ -181,10 +181,6 @@ namespace WeltaTo.Biometrico.SerialInterface
                 _dataWriter.WriteBytes(dataToSend);
                 await _dataWriter.StoreAsync();
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 // Detaching before disposal keeps the device output stream open for later writes.

@@ -24,18 +24,11 @@ namespace WeltaTo.Biometrico.SerialInterface
         /// </summary>
         internal static async Task<DeviceInformation> FindDevice(ushort vendorId, ushort productId)
         {
-            try
-            {
-                // The selector matches serial devices by USB vendor and product id.
-                var devices = await DeviceInformation.FindAllAsync(SerialDevice.GetDeviceSelectorFromUsbVidPid(vendorId, productId));
-                if (devices.Count == 0)
-                    return null;
-                return devices[0];
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            // The selector matches serial devices by USB vendor and product id.
+            var devices = await DeviceInformation.FindAllAsync(SerialDevice.GetDeviceSelectorFromUsbVidPid(vendorId, productId));
+            if (devices.Count == 0)
+                return null;
+            return devices[0];
         }
 
         public event DeviceConnectedEventHandler DeviceConnected;

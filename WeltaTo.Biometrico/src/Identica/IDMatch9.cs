@@ -363,21 +363,21 @@ namespace WeltaTo.Biometrico.Identica
         {
             try
             {
-                byte[] @out = new byte[size + 3];
-                @out[0] = (byte)cmd;
-                @out[1] = (byte)((size >> 8) & 0xFF);
-                @out[2] = (byte)(size & 0xFF);
-                Array.Copy(data, 0, @out, 3, size);
-                byte[] data_ing = EncryptMessage(@out, _key);
-                int dxLen = data_ing.Length + 5;
-                byte[] dx = new byte[dxLen];
-                dx[0] = 0x02;
-                dx[1] = (byte)((dxLen >> 8) & 0xFF);
-                dx[2] = (byte)(dxLen & 0xFF);
-                Array.Copy(data_ing, 0, dx, 3, data_ing.Length);
-                dx[data_ing.Length + 3] = GetCHK(dx, data_ing.Length + 4);
-                dx[data_ing.Length + 4] = 0x03;
-                return dx;
+                byte[] message = new byte[size + 3];
+                message[0] = (byte)cmd;
+                message[1] = (byte)((size >> 8) & 0xFF);
+                message[2] = (byte)(size & 0xFF);
+                Array.Copy(data, 0, message, 3, size);
+                byte[] encrypted = EncryptMessage(message, _key);
+                int frameLength = encrypted.Length + 5;
+                byte[] frame = new byte[frameLength];
+                frame[0] = 0x02;
+                frame[1] = (byte)((frameLength >> 8) & 0xFF);
+                frame[2] = (byte)(frameLength & 0xFF);
+                Array.Copy(encrypted, 0, frame, 3, encrypted.Length);
+                frame[encrypted.Length + 3] = GetChecksum(frame, encrypted.Length + 4);
+                frame[encrypted.Length + 4] = 0x03;
+                return frame;
             }
             catch(Exception ex)
             {
@@ -390,31 +390,31 @@ namespace WeltaTo.Biometrico.Identica
             try
             {
                 int size;
-                byte[] str = new byte[16];
-                byte[] prefix = new byte[16];
+                byte[] block = new byte[16];
+                byte[] lastBlock = new byte[16];
                 int messageLength = message.Length;
-                int length = messageLength % 16;
-                if (messageLength <= 16 || length == 0)
+                int remainder = messageLength % 16;
+                if (messageLength <= 16 || remainder == 0)
                 {
                     size = messageLength >= 16 ? messageLength : 16;
                 }
                 else
                 {
-                    size = messageLength + 16 - length;
+                    size = messageLength + 16 - remainder;
                 }
 
                 byte[] ret = new byte[size];
-                int off = 0;
-                for (off = 0; off < (messageLength - length - 1); off += 16)
+                int offset = 0;
+                for (offset = 0; offset < (messageLength - remainder - 1); offset += 16)
                 {
-                    Array.Copy(message, off, str, 0, 16);
-                    Array.Copy(Encrypt(str, key), 0, ret, off, 16);
+                    Array.Copy(message, offset, block, 0, 16);
+                    Array.Copy(Encrypt(block, key), 0, ret, offset, 16);
                 }
 
-                if (length > 0)
+                if (remainder > 0)
                 {
-                    Array.Copy(message, off, prefix, 0, length);
-                    Array.Copy(Encrypt(prefix, key), 0, ret, off, 16);
+                    Array.Copy(message, offset, lastBlock, 0, remainder);
+                    Array.Copy(Encrypt(lastBlock, key), 0, ret, offset, 16);
                 }
 
                 return ret;
@@ -429,16 +429,16 @@ namespace WeltaTo.Biometrico.Identica
         {
             try
             {
-                var rj = Aes.Create();
-                rj.BlockSize = 128;
-                rj.Mode = CipherMode.ECB;
-                rj.KeySize = 128;
-                rj.Padding = PaddingMode.None;
-                rj.Key = key;
-                rj.IV = key;
-                byte[] enMsg = new byte[16];
-                rj.CreateEncryptor().TransformBlock(message, 0, message.Length, enMsg, 0);
-                return enMsg;
+                var aes = Aes.Create();
+                aes.BlockSize = 128;
+                aes.Mode = CipherMode.ECB;
+                aes.KeySize = 128;
+                aes.Padding = PaddingMode.None;
+                aes.Key = key;
+                aes.IV = key;
+                byte[] encrypted = new byte[16];
+                aes.CreateEncryptor().TransformBlock(message, 0, message.Length, encrypted, 0);
+                return encrypted;
             }
             catch (Exception ex)
             {
@@ -450,16 +450,16 @@ namespace WeltaTo.Biometrico.Identica
         {
             try
             {
-                var rj = Aes.Create();
-                rj.BlockSize = 128;
-                rj.Mode = CipherMode.ECB;
-                rj.KeySize = 128;
-                rj.Padding = PaddingMode.None;
-                rj.Key = key;
-                rj.IV = key;
-                byte[] deMsg = new byte[message.Length];
-                rj.CreateDecryptor().TransformBlock(message, 0, message.Length, deMsg, 0);
-                return deMsg;
+                var aes = Aes.Create();
+                aes.BlockSize = 128;
+                aes.Mode = CipherMode.ECB;
+                aes.KeySize = 128;
+                aes.Padding = PaddingMode.None;
+                aes.Key = key;
+                aes.IV = key;
+                byte[] decrypted = new byte[message.Length];
+                aes.CreateDecryptor().TransformBlock(message, 0, message.Length, decrypted, 0);
+                return decrypted;
             }
             catch (Exception ex)
             {
@@ -467,17 +467,17 @@ namespace WeltaTo.Biometrico.Identica
             }
         }
 
-        private byte GetCHK(byte[] data, int size)
+        private byte GetChecksum(byte[] data, int size)
         {
             try
             {
-                int length = 0;
+                int sum = 0;
                 for (int i = 0; i < size; i++)
                 {
-                    length += data[i];
+                    sum += data[i];
                 }
 
-                return (byte)(length & 0xFF);
+                return (byte)(sum & 0xFF);
             }
             catch (Exception ex)
             {
@@ -510,17 +510,17 @@ namespace WeltaTo.Biometrico.Identica
                     rxBytes = rxBytes.Skip(index).ToArray();
                 }
 
-                if (rxBytes[length - 1] == 3 && rxBytes[length - 2] == GetCHK(rxBytes, length - 2))
+                if (rxBytes[length - 1] == 3 && rxBytes[length - 2] == GetChecksum(rxBytes, length - 2))
                 {
-                    byte[] decryData = new byte[length - 5];
-                    Array.Copy(rxBytes, 3, decryData, 0, length - 5);
+                    byte[] body = new byte[length - 5];
+                    Array.Copy(rxBytes, 3, body, 0, length - 5);
 
-                    byte[] result = Decrypt(decryData, key);
+                    byte[] result = Decrypt(body, key);
 
-                    var res = (OperationResultState)result[0];
+                    var state = (OperationResultState)result[0];
                     ResponseData responseData = new ResponseData();
 
-                    switch (res)
+                    switch (state)
                     {
                         case OperationResultState.Connect:
                             ushort dataLength = (ushort)(result[1] & 0xFF);
@@ -529,31 +529,31 @@ namespace WeltaTo.Biometrico.Identica
                             dataLength = (ushort)(dataLength & 0xFFFF);
                             byte[] data = new byte[dataLength];
                             Array.Copy(result, 3, data, 0, dataLength);
-                            string a = Encoding.UTF8.GetString(data);
+                            string text = Encoding.UTF8.GetString(data);
 
                             responseData.OperationType = OperationRequestType.Connect;
-                            responseData.Message = a.Trim().Split('\0')[0];
+                            responseData.Message = text.Trim().Split('\0')[0];
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.EnrollFingerIndex = -1;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             return responseData;
                         case OperationResultState.AuthTemplate:
                             responseData.OperationType = OperationRequestType.AuthTemp;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.Message = "OK";
                             responseData.AuthenticationResult = (AuthenticationResultType)result[13];
                             responseData.EnrollFingerIndex = 0;
                             return responseData;
                         case OperationResultState.AuthDB:
                             responseData.OperationType = OperationRequestType.AuthDB;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.Message = "OK";
                             responseData.AuthenticationResult = (AuthenticationResultType)result[13];
                             responseData.EnrollFingerIndex = result[9];
                             return responseData;
                         case OperationResultState.Erase:
                             responseData.OperationType = OperationRequestType.Erase;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.EnrollFingerIndex = result[9];
                             if (result[13] != (byte)AuthenticationResultType.Authenticated)
@@ -567,7 +567,7 @@ namespace WeltaTo.Biometrico.Identica
                             return responseData;
                         case OperationResultState.LoadTemplate:
                             responseData.OperationType = OperationRequestType.LoadTemplate;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.EnrollFingerIndex = result[9];
                             if (result[13] == (byte)AuthenticationResultType.Authenticated)
@@ -585,14 +585,14 @@ namespace WeltaTo.Biometrico.Identica
                             return responseData;
                         case OperationResultState.CountTemplate:
                             responseData.OperationType = OperationRequestType.GetTemplateCount;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.Message = string.Format("COUNT: {0}", result[3]);
                             responseData.CountTemplates = result[3];
                             return responseData;
                         case OperationResultState.Error:
                             responseData.OperationType = OperationRequestType.Unknown;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.Message = "ERROR";
                             return responseData;
@@ -600,14 +600,14 @@ namespace WeltaTo.Biometrico.Identica
                             byte[] template = new byte[255];
                             Array.Copy(result, 3, template, 0, 255);
                             responseData.OperationType = OperationRequestType.GetTemplate;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.Message = "Ok";
                             responseData.Template = template;
                             return responseData;
                         case OperationResultState.EnrollDB:
                             responseData.OperationType = OperationRequestType.EnrollDB;
-                            responseData.OperationResult = res;
+                            responseData.OperationResult = state;
                             responseData.AuthenticationResult = AuthenticationResultType.Unknown;
                             responseData.EnrollFingerIndex = result[9];
                             if (result[13] == (byte)AuthenticationResultType.Authenticated)

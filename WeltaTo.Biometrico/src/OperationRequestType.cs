@@ -28,10 +28,10 @@ namespace WeltaTo.Biometrico
         GetTemplateCount = 0x0C,
         GetTemplate = 0x0D,
         EnrollDB = 0x0E,
+        AuthTempTemp = 0x10,
         /// <summary>
         /// Unknown uses 0xFF so it cannot collide with any defined request code.
         /// </summary>
-        AuthTempTemp = 0x10,
         Unknown = 0xFF
     }
 }

@@ -9,7 +9,7 @@ namespace WeltaTo.Biometrico.SerialInterface
 
     public delegate void DataReceivedDelegate(byte[] data);
 
-    public delegate void ErrorDelegate(SerialError data);
+    public delegate void ErrorDelegate(SerialError error);
 
     /// <summary>
     /// Owns one serial link to the first USB device matching the vendor and product ids, pushing
